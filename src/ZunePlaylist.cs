@@ -121,13 +121,12 @@ namespace ConvertZPL
                 // 215999 becomes 215.
                 int length = Convert.ToInt32(this.ItemList[i, 5]) / 1000;
 
-                // Entries are numbered from zero here, so the first track is File0, Title0 and
-                // Length0.
-                sw.WriteLine("File" + i.ToString() + "=" + this.ItemList[i, 0]);
+                // Entries are numbered from one, so the first track is File1, Title1 and Length1.
+                sw.WriteLine("File" + (i + 1).ToString() + "=" + this.ItemList[i, 0]);
                 // The display title is built as track artist, then track title, separated by " -
                 // ".
-                sw.WriteLine("Title" + i.ToString() + "=" + this.ItemList[i, 4] + " - " + this.ItemList[i, 3]);
-                sw.WriteLine("Length" + i.ToString() + "=" + length.ToString());
+                sw.WriteLine("Title" + (i + 1).ToString() + "=" + this.ItemList[i, 4] + " - " + this.ItemList[i, 3]);
+                sw.WriteLine("Length" + (i + 1).ToString() + "=" + length.ToString());
             }
 
 
