@@ -25,10 +25,15 @@ namespace ConvertZPL
             // while reading.
             textreader.XmlResolver = null;
             textreader.Read();
+            int mediaCount = 0;
 
             while (textreader.Read())
             {
                 var NodeType = textreader.NodeType;
+                if (NodeType == XmlNodeType.Element && textreader.Name == "media")
+                {
+                    mediaCount++;
+                }
                 if (NodeType == XmlNodeType.Element && textreader.Name == "zpl")
                 {
                     _ZPLVersion = textreader.GetAttribute("version");
@@ -63,10 +68,9 @@ namespace ConvertZPL
             textreader.Close();
 
 
-            // The item array is sized from the itemCount meta value read in the first pass, so
-            // that element must appear before media elements are counted; a file with more media
-            // elements than itemCount overflows the array, and a missing count gives zero rows.
-            _ItemList = new string[Convert.ToInt32(_MetaItemCount),6];
+            // The item array is sized from the media elements counted in the first pass, whatever
+            // the itemCount meta value says.
+            _ItemList = new string[mediaCount,6];
 
             int i = 0;
             int y = 0;
@@ -113,7 +117,7 @@ namespace ConvertZPL
             StreamWriter sw = new StreamWriter(dest);
 
             sw.WriteLine("[playlist]");
-            sw.WriteLine("NumberOfEntries=" + this.MetaItemCount);
+            sw.WriteLine("NumberOfEntries=" + this.ItemList.GetLength(0).ToString());
 
             for (int i = 0; i < this.ItemList.GetLength(0); i++)
             {

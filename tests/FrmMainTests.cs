@@ -122,6 +122,16 @@ namespace ConvertZPL.Tests
         }
 
         [Fact]
+        public void ConvertCountsTheMediaNotTheItemCountMeta()
+        {
+            File.WriteAllText(zplPath, File.ReadAllText(zplPath).Replace("itemCount\" content=\"3\"", "itemCount\" content=\"1\""));
+
+            string[] pls = Convert("rbPLS");
+            Assert.Equal("NumberOfEntries=3", pls[1]);
+            Assert.Equal("Length3=211", pls[10]);
+        }
+
+        [Fact]
         public void StartUpFillsTheAboutBox()
         {
             Assert.Equal("ConvertZPL", Find<Label>("lblAbout_Title").Text);
