@@ -81,14 +81,14 @@ namespace ConvertZPL
 
         private void SetConvertPath2()
         {
-            if (rbM3U.Checked == true)
+            if (rbM3U.Checked == true && txtConvertPath.Text.Length >= 4)
             {
                 // The last four characters are taken to be the extension, so a four-character
                 // extension such as ".m3u" or ".pls" is swapped; a path shorter than four
-                // characters throws.
+                // characters is left as it is.
                 txtConvertPath.Text = txtConvertPath.Text.Remove(txtConvertPath.Text.Length - 4) + ".m3u";
             }
-            if (rbPLS.Checked == true)
+            if (rbPLS.Checked == true && txtConvertPath.Text.Length >= 4)
             {
                 txtConvertPath.Text = txtConvertPath.Text.Remove(txtConvertPath.Text.Length - 4) + ".pls";
             }

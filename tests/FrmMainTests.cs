@@ -94,6 +94,11 @@ namespace ConvertZPL.Tests
             Assert.Equal(Path.Combine(dir, "trip.pls"), Find<TextBox>("txtConvertPath").Text);
             Find<RadioButton>("rbM3U").Checked = true;
             Assert.Equal(Path.Combine(dir, "trip.m3u"), Find<TextBox>("txtConvertPath").Text);
+
+            // A path too short to hold an extension is left as it is.
+            Find<TextBox>("txtConvertPath").Text = "";
+            Find<RadioButton>("rbPLS").Checked = true;
+            Assert.Equal("", Find<TextBox>("txtConvertPath").Text);
         }
 
         [Fact]
