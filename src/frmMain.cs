@@ -30,7 +30,7 @@ namespace ConvertZPL
         {
             if (File.Exists(txtPath.Text) == true)
             {
-                if (txtPath.Text.EndsWith(".zpl") == true)
+                if (txtPath.Text.EndsWith(".zpl", StringComparison.OrdinalIgnoreCase) == true)
                 {
                     zpl = new ZunePlaylist(txtPath.Text);
 
@@ -61,19 +61,18 @@ namespace ConvertZPL
 
         private void SetConvertPath1()
         {
-            if (File.Exists(txtPath.Text) == true && txtPath.Text.EndsWith(".zpl") == true)
+            if (File.Exists(txtPath.Text) == true && txtPath.Text.EndsWith(".zpl", StringComparison.OrdinalIgnoreCase) == true)
             {
                 if (rbM3U.Checked == true || rbPLS.Checked == true)
                 {
                     if (rbM3U.Checked == true)
                     {
-                        // Replace swaps every ".zpl" in the path, including one inside a folder
-                        // name, not only the extension.
-                        txtConvertPath.Text = txtPath.Text.Replace(".zpl", ".m3u");
+                        // Only the extension is swapped, not a ".zpl" inside a folder name.
+                        txtConvertPath.Text = Path.ChangeExtension(txtPath.Text, ".m3u");
                     }
                     else if (rbPLS.Checked == true)
                     {
-                        txtConvertPath.Text = txtPath.Text.Replace(".zpl", ".pls");
+                        txtConvertPath.Text = Path.ChangeExtension(txtPath.Text, ".pls");
                     }
                 }
             }
@@ -148,14 +147,14 @@ namespace ConvertZPL
             {
                 // The source path is checked again because the text box may have changed since the
                 // playlist was loaded.
-                if (File.Exists(txtPath.Text) == true && txtPath.Text.EndsWith(".zpl") == true)
+                if (File.Exists(txtPath.Text) == true && txtPath.Text.EndsWith(".zpl", StringComparison.OrdinalIgnoreCase) == true)
                 {
                     zpl.ConvertToM3U(txtConvertPath.Text);
                 }
             }
             if (rbPLS.Checked == true)
             {
-                if (File.Exists(txtPath.Text) == true && txtPath.Text.EndsWith(".zpl") == true)
+                if (File.Exists(txtPath.Text) == true && txtPath.Text.EndsWith(".zpl", StringComparison.OrdinalIgnoreCase) == true)
                 {
                     zpl.ConvertToPLS(txtConvertPath.Text);
                 }
