@@ -40,7 +40,7 @@ namespace ConvertZPL
                     lbl_TotalDuration.Text = zpl.MetaTotalDuration;
                     lbl_AverageRating.Text = zpl.MetaAverageRating;
 
-                    SetConvertPath1();
+                    SetConvertPathFromSource();
 
                     gbConvert.Enabled = true;
                 }
@@ -59,7 +59,7 @@ namespace ConvertZPL
             }
         }
 
-        private void SetConvertPath1()
+        private void SetConvertPathFromSource()
         {
             if (File.Exists(txtPath.Text) == true && txtPath.Text.EndsWith(".zpl", StringComparison.OrdinalIgnoreCase) == true)
             {
@@ -78,7 +78,7 @@ namespace ConvertZPL
             }
         }
 
-        private void SetConvertPath2()
+        private void SetConvertPathExtension()
         {
             if (rbM3U.Checked == true && txtConvertPath.Text.Length >= 4)
             {
@@ -101,7 +101,7 @@ namespace ConvertZPL
         {
             if (rbM3U.Checked == true)
             {
-                SetConvertPath2();
+                SetConvertPathExtension();
             }
         }
 
@@ -109,7 +109,7 @@ namespace ConvertZPL
         {
             if (rbPLS.Checked == true)
             {
-                SetConvertPath2();
+                SetConvertPathExtension();
             }
         }
 
