@@ -83,8 +83,7 @@ namespace ConvertZPL
             textreader.Read();
             while (textreader.Read())
             {
-                var NodeType = textreader.NodeType;
-                if (NodeType == XmlNodeType.Element && textreader.Name == "media")
+                if (textreader.NodeType == XmlNodeType.Element && textreader.Name == "media")
                 {
                     // Each row holds six columns in fixed order: 0 src, 1 albumTitle, 2
                     // albumArtist, 3 trackTitle, 4 trackArtist, 5 duration; the converters index
